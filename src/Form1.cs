@@ -87,22 +87,22 @@ namespace AppHelper
 
         private void tsiAPK_Click(object sender, EventArgs e)
         {
-            Process.Start(Application.StartupPath + "\\apk");
+            Open(Application.StartupPath + "\\apk");
         }
 
         private void tsiDevConfig_Click(object sender, EventArgs e)
         {
-            Process.Start(Application.StartupPath + "\\devconfigs");
+            Open(Application.StartupPath + "\\devconfigs");
         }
 
         private void tsiInstruction_Click(object sender, EventArgs e)
         {
-            Process.Start(Application.StartupPath + "\\instructions");
+            Open(Application.StartupPath + "\\instructions");
         }
 
         private void tsiUI_Click(object sender, EventArgs e)
         {
-            Process.Start(Application.StartupPath + "\\ui");
+            Open(Application.StartupPath + "\\ui");
         }
         /// <summary>
         /// 关闭APP
@@ -386,7 +386,15 @@ namespace AppHelper
         private void btnPlatform_Click(object sender, EventArgs e)
         {
             // The scheme is added here, so the platform field should hold only a host and path.
-            Process.Start("http://" + tbPlatform.Text);
+            Open("http://" + tbPlatform.Text);
+        }
+        /// <summary>
+        /// 打开文件夹或网址，Unix上交给xdg-open
+        /// </summary>
+        private void Open(string path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
+            else Process.Start(path);
         }
         /// <summary>
         /// 调用Api
