@@ -43,7 +43,7 @@ namespace AppHelper
             // key keep their values and the rest stay empty.
             try
             {
-                StreamReader sr = new StreamReader(File.Open(CFG, System.IO.FileMode.Open));
+                StreamReader sr = new StreamReader(File.Open(CFG, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
                 string txt = sr.ReadToEnd();
                 sr.Close();
                 //Json解析

@@ -52,6 +52,18 @@ namespace AppHelper.Tests
         }
 
         [Fact]
+        public void StartReadsAppHelperJsonThatAnotherProgramHoldsOpen()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppHelper.json"), Form1.CFG);
+            using (File.Open(Form1.CFG, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                form = UI.Start();
+            }
+            Assert.Equal("192.168.1.100", Text("tbEthIP"));
+            Assert.Equal("localhost:8080", Text("tbPlatform"));
+        }
+
+        [Fact]
         public void StartWithoutAppHelperJsonLeavesTheBoxesEmpty()
         {
             form = new Form1();
