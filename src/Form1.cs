@@ -43,7 +43,7 @@ namespace AppHelper
             // key keep their values and the rest stay empty.
             try
             {
-                StreamReader sr = new StreamReader(File.Open(CFG, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+                StreamReader sr = new StreamReader(File.Open(CFG, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
                 string txt = sr.ReadToEnd();
                 sr.Close();
                 //Json解析
@@ -343,7 +343,7 @@ namespace AppHelper
                 if (ofd.ShowDialog(this) == DialogResult.OK)
                 {
                     //读取JSON
-                    StreamReader sr = new StreamReader(File.Open(ofd.FileName, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite), Encoding.Default);
+                    StreamReader sr = new StreamReader(File.Open(ofd.FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), Encoding.Default);
                     string json = sr.ReadToEnd();
                     sr.Close();
                     gateway1.Config(json);
